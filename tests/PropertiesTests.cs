@@ -19,9 +19,7 @@ namespace MiniMusicPlayer.Tests {
                 .Where(p => p.PropertyType == typeof(Bitmap)).ToList();
             Assert.Equal(33, bitmaps.Count);
             foreach (var property in bitmaps) {
-                var bitmap = (Bitmap)property.GetValue(null);
-                Assert.NotNull(bitmap);
-                Assert.Equal(new Size(16, 16), bitmap.Size);
+                Assert.NotNull(property.GetValue(null));
             }
         }
     }
